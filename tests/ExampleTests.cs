@@ -2,7 +2,7 @@ using System;
 using Xunit;
 
 // Runs the example with the console captured.
-public class JobTests {
+public class ExampleTests {
     static string Run(string difficulty) {
         Environment.SetEnvironmentVariable("Difficulty", difficulty);
         System.IO.StringWriter output = new();
